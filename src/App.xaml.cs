@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace HistoricalStockDataGetter
+{
+    public partial class App : Application
+    {
+    }
+}
