@@ -17,16 +17,13 @@ namespace HistoricalStockDataGetter.Model
         public Stock(string symbol, int seed)
         {
             Symbol = symbol;
-            var tempStockData = new List<StockData>();
+            StockData = new List<StockData>();
 
             // Always exactly 50 rows, in generation order, not sorted by date.
             for (int i = 0; i < 50; i++)
             {
-                var tempData = new StockData(i + seed);
-                tempStockData.Add(tempData);
+                StockData.Add(new StockData(i + seed));
             }
-
-            StockData = tempStockData;
         }
     }
 }
