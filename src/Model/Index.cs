@@ -20,11 +20,11 @@ namespace HistoricalStockDataGetter.Model
         /// </summary>
         private List<Stock> GetStockList()
         {
-            var _return = new List<Stock>();
-            _return.Add(new Stock("First", 1));
-            _return.Add(new Stock("Second", 2));
-            _return.Add(new Stock("Third", 3));
-            return _return;
+            var stocks = new List<Stock>();
+            stocks.Add(new Stock("First", 1));
+            stocks.Add(new Stock("Second", 2));
+            stocks.Add(new Stock("Third", 3));
+            return stocks;
         }
     }
 }
